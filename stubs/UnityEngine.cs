@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine: only the namespace that src/ uses.
+namespace UnityEngine { }
